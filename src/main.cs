@@ -19,8 +19,8 @@ public class main : MonoBehaviour
         if (x == 3)
         {
             reklamObjesi = new InterstitialAd("ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX");
-            AdRequest petitions = new AdRequest.Builder().Build();
-            reklamObjesi.LoadAd(petitions);
+            AdRequest request = new AdRequest.Builder().Build();
+            reklamObjesi.LoadAd(request);
             StartCoroutine(ReklamiGoster());
         }
     }
